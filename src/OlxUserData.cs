@@ -15,7 +15,7 @@ public class OlxUserData
     /// </summary>
     private string? aboutField;
     private bool anonymousField;
-    private bool hasphoneField;
+    private bool has_phoneField;
     private int idField;
     private OlxUserImages[]? imagesField;
     private bool is_bannedField;
@@ -50,18 +50,15 @@ public class OlxUserData
             this.anonymousField = value;
         }
     }
-    /// <summary>
-    /// Exposed as has_phone but stored in hasphoneField; both names refer to the same single value.
-    /// </summary>
     public bool has_phone
     {
         get
         {
-            return this.hasphoneField;
+            return this.has_phoneField;
         }
         set
         {
-            this.hasphoneField = value;
+            this.has_phoneField = value;
         }
     }
     public int id
